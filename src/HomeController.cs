@@ -25,7 +25,7 @@ namespace Parking.Controllers
             loginmv.logind = pb.getLoginData(loginmv);
             HttpCookie usercookie = new HttpCookie("name", loginmv.UserName);
             Response.AppendCookie(usercookie);
-            if (loginmv.UserName != "" && loginmv.Password != "")
+            if (!string.IsNullOrEmpty(loginmv.UserName) && !string.IsNullOrEmpty(loginmv.Password))
             {
                 if (loginmv.logind.Count() > 0)
                 {                                        

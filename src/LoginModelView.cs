@@ -1,0 +1,9 @@
+namespace Parking.ParkingModelView
+{
+    public class LoginModelView
+    {
+        public string UserName { get; set; }
+        public string Password { get; set; }
+        public string[] logind { get; set; }
+    }
+}
