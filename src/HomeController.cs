@@ -22,12 +22,12 @@ namespace Parking.Controllers
         public ActionResult Login(LoginModelView loginmv)
         {
             pb = new ParkingBusinessLayer();
-            loginmv.logind = pb.getLoginData(loginmv);
+            loginmv.LoginData = pb.getLoginData(loginmv);
             HttpCookie usercookie = new HttpCookie("name", loginmv.UserName);
             Response.AppendCookie(usercookie);
             if (!string.IsNullOrEmpty(loginmv.UserName) && !string.IsNullOrEmpty(loginmv.Password))
             {
-                if (loginmv.logind.Count() > 0)
+                if (loginmv.LoginData.Count() > 0)
                 {                                        
                     return RedirectToAction("Index", "AddParking", new { Message = "AdminPanel" });
                 }

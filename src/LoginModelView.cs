@@ -4,6 +4,6 @@ namespace Parking.ParkingModelView
     {
         public string UserName { get; set; }
         public string Password { get; set; }
-        public string[] logind { get; set; }
+        public string[] LoginData { get; set; }
     }
 }
